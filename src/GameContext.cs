@@ -7,7 +7,6 @@ public class GameContext : MonoBehaviour {
     public PlayShare[] prefabs;
     private void Awake()
     {
-        PreviewLabs.PlayerPrefs.DeleteAll();
         Screen.sleepTimeout = SleepTimeout.NeverSleep;
         // Only the first copy survives; Unity treats a destroyed earlier copy as false, so a new
         // one can take over.
@@ -18,6 +17,7 @@ public class GameContext : MonoBehaviour {
         }
        
         gameContext = this;
+        PreviewLabs.PlayerPrefs.DeleteAll();
         GameManager.SetPackage("com.city.car.racing.action");
         GameInterface inter = new GameInterfaceImp();
         inter.SetInterface(inter);
